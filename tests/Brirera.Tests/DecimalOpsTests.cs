@@ -67,10 +67,10 @@ namespace Brirera.Tests
 			DecimalOps.SinCos( DecimalGlobals.PIOver4, out decimal sinX, out decimal cosX );
 			Assert.Equal( DecimalGlobals.InvSqrt2, sinX, 20 );
 			Assert.Equal( DecimalGlobals.InvSqrt2, cosX, 20 );
-			Assert.Equal( 1m, DecimalOps.Tan( DecimalGlobals.PIOver4 ), 20 );
+			Assert.Equal( DecimalGlobals.Sqrt3, DecimalOps.Tan( DecimalGlobals.PIOver3 ), 20 );
 			Assert.Equal( 2m, DecimalOps.Cosec( DecimalGlobals.PIOver6 ), 20 );
 			Assert.Equal( 2m, DecimalOps.Sec( DecimalGlobals.PIOver3 ), 20 );
-			Assert.Equal( 1m, DecimalOps.Cot( DecimalGlobals.PIOver4 ), 20 );
+			Assert.Equal( DecimalGlobals.Sqrt3, DecimalOps.Cot( DecimalGlobals.PIOver6 ), 20 );
 			Assert.Equal( 0.5m, DecimalOps.Sin( DecimalGlobals.TwoPI + DecimalGlobals.PIOver6 ), 20 );
 		}
 
@@ -83,6 +83,11 @@ namespace Brirera.Tests
 			Assert.Equal( DecimalGlobals.PIOver3, DecimalOps.Atan( DecimalGlobals.Sqrt3 ), 20 );
 			Assert.Equal( DecimalGlobals.ThreePIOver4, DecimalOps.Atan2( 1m, -1m ), 20 );
 			Assert.Equal( -DecimalGlobals.ThreePIOver4, DecimalOps.Atan2( -1m, -1m ), 20 );
+			Assert.Equal( DecimalGlobals.PIOver4, DecimalOps.Atan2( 1m, 1m ), 20 );
+			Assert.Equal( -DecimalGlobals.PIOver4, DecimalOps.Atan2( -1m, 1m ), 20 );
+			Assert.Equal( DecimalGlobals.PIOver2, DecimalOps.Atan2( 1m, 0m ), 20 );
+			Assert.Equal( -DecimalGlobals.PIOver2, DecimalOps.Atan2( -1m, 0m ), 20 );
+			Assert.Equal( DecimalGlobals.PI, DecimalOps.Atan2( 0m, -1m ), 20 );
 		}
 
 		[Fact]
