@@ -109,9 +109,9 @@ namespace Brirera.Globals {
         /// </summary>
         public const decimal LogPI = 0.4971498726941339m;
         /// <summary>
-        /// Represents the Logarithm in base 10 of PI with 28 significant digits.
+        /// Represents the Logarithm in base 10 of E with 28 significant digits.
         /// </summary>
-        public const decimal LogNaturalConstant = 0.4971498726941338543512682883m;
+        public const decimal LogNaturalConstant = 0.4342944819032518276511289189m;
         /// <summary>
         /// Represents PI with 29 significant digits.
         /// </summary>
