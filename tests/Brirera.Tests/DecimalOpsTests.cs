@@ -22,6 +22,7 @@ namespace Brirera.Tests
 			Assert.Equal( DecimalGlobals.Sqrt2, DecimalOps.Sqrt( 2 ), 20 );
 			Assert.Equal( 0.25m, DecimalOps.IntPow( 2m, -2 ) );
 			Assert.Equal( 3m, DecimalOps.NthRoot( 27, 3 ), 20 );
+			Assert.Equal( 100000m, DecimalOps.NthRoot( 1000000000000000m, 3 ), 20 );
 			Assert.Equal( DecimalGlobals.Sqrt2, DecimalOps.Pow( 2.0, 0.5 ), 20 );
 			Assert.Equal( -8m, DecimalOps.Pow( -2m, 3m ) );
 		}
@@ -30,9 +31,13 @@ namespace Brirera.Tests
 		public void LogarithmsAndExponentials()
 		{
 			Assert.Equal( DecimalGlobals.LN10, DecimalOps.Log( 10 ), 20 );
+			Assert.Equal( 5*DecimalGlobals.LN10, DecimalOps.Log( 100000m ), 20 );
+			Assert.Equal( -5*DecimalGlobals.LN10, DecimalOps.Log( 0.00001m ), 20 );
+			Assert.Equal( DecimalGlobals.LogNaturalConstant, DecimalOps.Log10( DecimalGlobals.NaturalConstant ), 20 );
 			Assert.Equal( 3m, DecimalOps.Log10( 1000 ), 20 );
 			Assert.Equal( 10m, DecimalOps.Log2( 1024 ), 20 );
 			Assert.Equal( DecimalGlobals.NaturalConstant, DecimalOps.Exp( 1 ), 20 );
+			Assert.Equal( 0.0000000000000000042483542553m, DecimalOps.Exp( -40 ), 28 );
 			Assert.Equal( DecimalGlobals.Sqrt2, DecimalOps.TwoPow( 0.5 ), 20 );
 		}
 
@@ -78,9 +83,11 @@ namespace Brirera.Tests
 		public void InverseTrigonometryInRadians()
 		{
 			Assert.Equal( DecimalGlobals.PIOver6, DecimalOps.Asin( 0.5m ), 20 );
+			Assert.Equal( 1.5663241871131086920589820253m, DecimalOps.Asin( 0.99999m ), 20 );
 			Assert.Equal( DecimalGlobals.PI, DecimalOps.Acos( -1m ), 20 );
 			Assert.Equal( DecimalGlobals.PIOver4, DecimalOps.Atan( 1m ), 20 );
 			Assert.Equal( DecimalGlobals.PIOver3, DecimalOps.Atan( DecimalGlobals.Sqrt3 ), 20 );
+			Assert.Equal( 0.7853481608973649762825775333m, DecimalOps.Atan( 0.9999m ), 20 );
 			Assert.Equal( DecimalGlobals.ThreePIOver4, DecimalOps.Atan2( 1m, -1m ), 20 );
 			Assert.Equal( -DecimalGlobals.ThreePIOver4, DecimalOps.Atan2( -1m, -1m ), 20 );
 			Assert.Equal( DecimalGlobals.PIOver4, DecimalOps.Atan2( 1m, 1m ), 20 );

@@ -268,7 +268,7 @@ namespace Brirera.Math
                 throw new ArithmeticException( );
             if( CompareOps.ValueIsZero( x ) )
                 return 0;
-            Decimal ad = 1m;
+            Decimal ad = (Decimal)Math.Pow( (Double)x, 1.0/n );
             Decimal ad1;
             int i = 0;
             bool flag = false;
@@ -323,6 +323,11 @@ namespace Brirera.Math
                 throw new ArithmeticException( );
             if( CompareOps.SameValue( x, 1.0m ) )
                 return 0;
+            int k = 0;
+            for( ; x > 10; k++ )
+                x /= 10;
+            for( ; x < 0.1m; k-- )
+                x *= 10;
             Decimal ad  = ( x - 1 )/( x + 1 );
             Decimal ad1 = ad*ad;
             bool flag = false;
@@ -340,7 +345,7 @@ namespace Brirera.Math
                 else
                     ad3 = ad2;
             } while (!flag && i < 50000 );
-            return 2*ad2;
+            return 2*ad2 + k*Ln10;
         }
 
         /// <summary>
@@ -475,6 +480,8 @@ namespace Brirera.Math
         {
             if( CompareOps.ValueIsZero( x ) )
                 return 1.0m;
+            if( x < 0 )
+                return 1.0m/Exp( -x );
             Decimal ad = x;
             bool flag = false;
             Decimal ad1 = 1 + ad;
@@ -1506,6 +1513,8 @@ namespace Brirera.Math
 			if(CompareOps.GreaterValue( x, 1.0m ) ||
 				CompareOps.LesserValue( x, -1.0m ))
 				throw new ArithmeticException();
+			if( Math.Abs( x ) > 0.5m )
+				return Atan( x/Sqrt( ( 1 - x )*( 1 + x ) ) );
             Decimal ad = x;
 			bool flag = false;
             Decimal ad1 = ad;
@@ -1588,6 +1597,8 @@ namespace Brirera.Math
 		/// <returns>Inverse tangent of x.</returns>
 		private static Decimal AtanLT1( Decimal x )
 		{
+			if( Math.Abs( x ) > 0.5m )
+				return 2*AtanLT1( x/( 1 + Sqrt( 1 + x*x ) ) );
 			int i = 1;
 			Decimal ad1 = 0;
 			Decimal ad2 = x;
