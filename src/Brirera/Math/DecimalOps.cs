@@ -2,6 +2,7 @@ namespace Brirera.Math
 
 {
 	using System;
+	using Brirera.Globals;
 
 	/// <summary>
 	/// Provides static methods for various mathematical operations with the data type <see cref="System.Decimal"/>.
@@ -13,15 +14,15 @@ namespace Brirera.Math
 	{
         #region Constants
 
-        private static readonly Decimal Pi = new Decimal( 1102470953, 185874565, 1703060790, false, 28 );
-        private static readonly Decimal TwoPi = new Decimal( -2090025390, 371749130, -888845716, false, 28 );
-        private static readonly Decimal HalfPi = new Decimal( -1596248172, 92937282, 851530395, false, 28 );
-        private static readonly Decimal QuarterPi = new Decimal( 1349359562, -2101015007, 425765197, false, 28 );
-        private static readonly Decimal Ln10 = new Decimal( -1616472269, 336900640, 1248233880, false, 28 );
-        private static readonly Decimal Ln2 = new Decimal( -1434819137, -2114638079, 375755839, false, 28 );
-        private static readonly Decimal DegToRad = new Decimal( -829007691, -714795247, 9461448, false, 28 );
-        private static readonly Decimal RadToDeg = new Decimal( -898951106, 501289193, -1188956865, false, 27 );
-        private static readonly Decimal RadToGrad = new Decimal( -1953271748, 1034206581, -843844595, false, 27 );
+        private static readonly Decimal Pi = DecimalGlobals.PI;
+        private static readonly Decimal TwoPi = DecimalGlobals.TwoPI;
+        private static readonly Decimal HalfPi = DecimalGlobals.PIOver2;
+        private static readonly Decimal QuarterPi = DecimalGlobals.PIOver4;
+        private static readonly Decimal Ln10 = DecimalGlobals.LN10;
+        private static readonly Decimal Ln2 = DecimalGlobals.LN2;
+        private static readonly Decimal DegToRad = DecimalGlobals.OneDegree;
+        private static readonly Decimal RadToDeg = DecimalGlobals.OneRadian;
+        private static readonly Decimal RadToGrad = 63.661977236758134307553505340m;
 
         #endregion Constants
 
@@ -161,13 +162,13 @@ namespace Brirera.Math
                 throw new ArithmeticException( );
             if( CompareOps.ValueIsZero( x ) )
                 return 0;
-            Decimal ad = new decimal(10,0,0,false,1);
+            Decimal ad = 1.0m;
             Decimal ad1;
             int i = 0;
             bool flag = false;
             do
             {
-                ad1 = (x/ad+ad)/new decimal(20,0,0,false,1);
+                ad1 = (x/ad+ad)/2.0m;
                 i++;
                 if( ad == ad1 )
                     flag = true;

@@ -95,7 +95,7 @@ namespace Brirera.Math
 // <returns>A 32-bit signed integer that is the whole number part of the given <see cref="decimal"/>.</returns>
 		public static int IntPart(decimal x)
 		{
-			if (x >= new decimal(0))
+			if (x >= 0m)
 			{
 				return Floor(x);
 			}
@@ -121,7 +121,7 @@ namespace Brirera.Math
 // <returns>A 64-bit signed integer that is the whole number part of the given <see cref="decimal"/>.</returns>
 		public static long IntPart64(decimal x)
 		{
-			if (x >= new decimal(0))
+			if (x >= 0m)
 			{
 				return Floor64(x);
 			}
