@@ -72,7 +72,7 @@ namespace Brirera.Math
 		/// <returns>-x if y is negative; otherwise x.</returns>
 		public static Decimal SignXY( Int32 x, Int32 y )
 		{
-			Decimal ad = (Decimal)Math.Abs( x );
+			Decimal ad = Math.Abs( x );
 			return (y >= 0)? ad: -ad;
 		}
 
@@ -98,7 +98,7 @@ namespace Brirera.Math
 		/// <returns>The smallest integer larger or equal than x.</returns>
 		public static Decimal Ceiling( Double x )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return Ceiling( d );
 		}
 
@@ -121,7 +121,7 @@ namespace Brirera.Math
 		/// <returns>The largest magnitude integer smaller or equal than x.</returns>
 		public static Decimal IntPart( Double x )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return IntPart( d );
 		}
 
@@ -144,7 +144,7 @@ namespace Brirera.Math
 		/// <returns>x-intpart(x).</returns>
 		public static Decimal FractionPart( Double x )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return FractionPart( d );
 		}
         #endregion Basic methods including sign and rounding
@@ -185,7 +185,7 @@ namespace Brirera.Math
         /// <returns>Square Root value of 'x'.</returns>
         public static Decimal Sqrt( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Sqrt( d );
         }
 
@@ -196,7 +196,7 @@ namespace Brirera.Math
         /// <returns>Square Root value of 'x'.</returns>
         public static Decimal Sqrt( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Sqrt( d );
         }
 
@@ -237,7 +237,7 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal IntPow( Double x, Int32 y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return IntPow( d, y );
         }
 
@@ -253,7 +253,7 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal IntPow( Int32 x, Int32 y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return IntPow( d, y );
         }
 
@@ -293,7 +293,7 @@ namespace Brirera.Math
         /// <returns>The 'n'th order root value of 'x'.</returns>
         public static Decimal NthRoot( Double x, Int32 n )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return NthRoot( d, n );
         }
 
@@ -305,7 +305,7 @@ namespace Brirera.Math
         /// <returns>The 'n'th order root value of 'x'.</returns>
         public static Decimal NthRoot( Int32 x, Int32 n )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return NthRoot( d, n );
         }
 
@@ -360,7 +360,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Log( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Log( d );
         }
 
@@ -375,7 +375,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Log( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Log( d );
         }
 
@@ -404,7 +404,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Log10( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Log10( d );
         }
 
@@ -419,7 +419,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Log10( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Log10( d );
         }
 
@@ -448,7 +448,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Log2( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Log2( d );
         }
 
@@ -463,7 +463,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Log2( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Log2( d );
         }
 
@@ -513,7 +513,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Exp( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Exp( d );
         }
         
@@ -529,7 +529,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal Exp( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Exp( d );
         }
 
@@ -558,7 +558,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal TenPow( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return TenPow( d );
         }
 
@@ -573,7 +573,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal TenPow( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return TenPow( d );
         }
 
@@ -602,7 +602,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal TwoPow( Double x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return TwoPow( d );
         }
 
@@ -617,7 +617,7 @@ namespace Brirera.Math
         /// </returns>
         public static Decimal TwoPow( Int32 x )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return TwoPow( d );
         }
 
@@ -661,8 +661,8 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Double x, Double y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
-            Decimal d1 = (Decimal)Convert.ToDecimal( y );
+            Decimal d = Convert.ToDecimal( x );
+            Decimal d1 = Convert.ToDecimal( y );
             return Pow( d, d1 );
         }
           
@@ -678,8 +678,8 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Int32 x, Int32 y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
-            Decimal d1 = (Decimal)Convert.ToDecimal( y );
+            Decimal d = Convert.ToDecimal( x );
+            Decimal d1 = Convert.ToDecimal( y );
             return Pow( d, d1 );
         }
           
@@ -695,8 +695,8 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Double x, Int32 y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
-            Decimal d1 = (Decimal)Convert.ToDecimal( y );
+            Decimal d = Convert.ToDecimal( x );
+            Decimal d1 = Convert.ToDecimal( y );
             return Pow( d, d1 );
         }
           
@@ -712,8 +712,8 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Int32 x, Double y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
-            Decimal d1 = (Decimal)Convert.ToDecimal( y );
+            Decimal d = Convert.ToDecimal( x );
+            Decimal d1 = Convert.ToDecimal( y );
             return Pow( d, d1 );
         }
 
@@ -729,7 +729,7 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Decimal x, Double y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( y );
+            Decimal d = Convert.ToDecimal( y );
             return Pow( x, d );
         }
 
@@ -745,7 +745,7 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Double x, Decimal y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Pow( d, y );
         }
 
@@ -761,7 +761,7 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Decimal x, Int32 y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( y );
+            Decimal d = Convert.ToDecimal( y );
             return Pow( x, d );
         }
 
@@ -777,7 +777,7 @@ namespace Brirera.Math
         /// <returns>Value of 'x' raised to power 'y'.</returns>
         public static Decimal Pow( Int32 x, Decimal y )
         {
-            Decimal d = (Decimal)Convert.ToDecimal( x );
+            Decimal d = Convert.ToDecimal( x );
             return Pow( d, y );
         }
 
@@ -797,9 +797,9 @@ namespace Brirera.Math
 		{
             Decimal ad = angleInRadians;
 			if(! CompareOps.LesserValue( ad, TwoPi ) )
-                ad = ad - (Decimal) Math.Floor (ad/TwoPi)*TwoPi;
+                ad = ad - Math.Floor (ad/TwoPi)*TwoPi;
 			if(CompareOps.ValueIsNegative( ad ))
-                ad = ad + ( (Decimal) Math.Floor ( Math.Abs (ad)/TwoPi ) +1.0m )*TwoPi;
+                ad = ad + ( Math.Floor ( Math.Abs (ad)/TwoPi ) +1.0m )*TwoPi;
 			if ( (!posAngle) && (CompareOps.GreaterValue( ad, Pi )) )
 				return ad - TwoPi;
 			return ad;
@@ -815,7 +815,7 @@ namespace Brirera.Math
         /// <returns>An equivalent angle.</returns>
 		public static Decimal AdjustAngleRad( Double angleInRadians, Boolean posAngle)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+            Decimal d = Convert.ToDecimal( angleInRadians );
             return AdjustAngleRad( d, posAngle );
 		}
 
@@ -829,7 +829,7 @@ namespace Brirera.Math
         /// <returns>An equivalent angle.</returns>
 		public static Decimal AdjustAngleRad( Int32 angleInRadians, Boolean posAngle)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+            Decimal d = Convert.ToDecimal( angleInRadians );
             return AdjustAngleRad( d, posAngle );
 		}
         
@@ -852,7 +852,7 @@ namespace Brirera.Math
 		/// <returns>An equivalent angle between -pi and pi.</returns>
         public static Decimal AdjustAngleRad( Double angleInRadians)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+            Decimal d = Convert.ToDecimal( angleInRadians );
             return AdjustAngleRad( d, false );
 		}
        
@@ -864,7 +864,7 @@ namespace Brirera.Math
 		/// <returns>An equivalent angle between -pi and pi.</returns>
         public static Decimal AdjustAngleRad( Int32 angleInRadians)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+            Decimal d = Convert.ToDecimal( angleInRadians );
             return AdjustAngleRad( d, false );
 		}
 
@@ -880,9 +880,9 @@ namespace Brirera.Math
 		{
             Decimal ad = angleInDegrees;
 			if(! CompareOps.LesserValue( ad, 360.0m ) )
-                ad = ad - (Decimal) Math.Floor (ad/360.0m)*360.0m;
+                ad = ad - Math.Floor (ad/360.0m)*360.0m;
 			if(CompareOps.ValueIsNegative( ad ))
-                ad = ad + ( (Decimal) Math.Floor ( Math.Abs (ad)/360.0m ) +1.0m )*360.0m;
+                ad = ad + ( Math.Floor ( Math.Abs (ad)/360.0m ) +1.0m )*360.0m;
 			if ( (!posAngle) && (CompareOps.GreaterValue( ad, 180.0m )) ) 
 				return ad - 360.0m;
 			return ad;
@@ -898,7 +898,7 @@ namespace Brirera.Math
         /// <returns>An equivalent angle.</returns>
         public static Decimal AdjustAngleDeg( Double angleInDegrees, Boolean posAngle)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+            Decimal d = Convert.ToDecimal( angleInDegrees );
             return AdjustAngleDeg( d, posAngle );
 		}
 
@@ -912,7 +912,7 @@ namespace Brirera.Math
         /// <returns>An equivalent angle.</returns>
 		public static Decimal AdjustAngleDeg( Int32 angleInDegrees, Boolean posAngle)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+            Decimal d = Convert.ToDecimal( angleInDegrees );
             return AdjustAngleDeg( d, posAngle );
 		}
         
@@ -935,7 +935,7 @@ namespace Brirera.Math
 		/// <returns>An equivalent angle between -180 and 180.</returns>
         public static Decimal AdjustAngleDeg( Double angleInDegrees)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+            Decimal d = Convert.ToDecimal( angleInDegrees );
             return AdjustAngleDeg( d, false );
 		}
        
@@ -947,7 +947,7 @@ namespace Brirera.Math
 		/// <returns>An equivalent angle between -180 and 180.</returns>
 		public static Decimal AdjustAngleDeg( Int32 angleInDegrees)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+            Decimal d = Convert.ToDecimal( angleInDegrees );
             return AdjustAngleDeg( d, false );
 		}
 
@@ -968,7 +968,7 @@ namespace Brirera.Math
         /// <returns>Angle in radians.</returns>
 		public static Decimal Deg2Rad( Double angleInDegrees )
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+            Decimal d = Convert.ToDecimal( angleInDegrees );
 			return d*DegToRad;
 		}
 
@@ -979,7 +979,7 @@ namespace Brirera.Math
         /// <returns>Angle in radians.</returns>
 		public static Decimal Deg2Rad( Int32 angleInDegrees )
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+            Decimal d = Convert.ToDecimal( angleInDegrees );
 			return d*DegToRad;
 		}
           
@@ -990,7 +990,7 @@ namespace Brirera.Math
         /// <returns>Angle in degrees.</returns>
         public static Decimal Rad2Deg( Double angleInRadians)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+            Decimal d = Convert.ToDecimal( angleInRadians );
 			return d*RadToDeg;
 		}
 
@@ -1001,7 +1001,7 @@ namespace Brirera.Math
         /// <returns>Angle in degrees.</returns>
         public static Decimal Rad2Deg( Int32 angleInRadians)
 		{
-            Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+            Decimal d = Convert.ToDecimal( angleInRadians );
 			return d*RadToDeg;
 		}
 
@@ -1035,7 +1035,7 @@ namespace Brirera.Math
         /// <returns>Angle in radians.</returns>
 		public static Decimal Grad2Rad( Double angleInGrads )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInGrads );
+			Decimal d = Convert.ToDecimal( angleInGrads );
             return Grad2Rad( d );
 		}
 
@@ -1046,7 +1046,7 @@ namespace Brirera.Math
         /// <returns>Angle in radians.</returns>
 		public static Decimal Grad2Rad( Int32 angleInGrads )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInGrads );
+			Decimal d = Convert.ToDecimal( angleInGrads );
             return Grad2Rad( d );
 		}
           
@@ -1067,7 +1067,7 @@ namespace Brirera.Math
         /// <returns>Angle in grads.</returns>
 		public static Decimal Rad2Grad( Double angleInRadians )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
             return Rad2Grad( d );
 		}
 
@@ -1078,7 +1078,7 @@ namespace Brirera.Math
         /// <returns>Angle in grads.</returns>
 		public static Decimal Rad2Grad( Int32 angleInRadians )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
             return Rad2Grad( d );
 		}
           
@@ -1099,7 +1099,7 @@ namespace Brirera.Math
         /// <returns>Angle in degrees.</returns>
 		public static Decimal Grad2Deg( Double angleInGrads )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInGrads );
+			Decimal d = Convert.ToDecimal( angleInGrads );
             return Grad2Deg( d );
 		}
 
@@ -1110,7 +1110,7 @@ namespace Brirera.Math
         /// <returns>Angle in degrees.</returns>
 		public static Decimal Grad2Deg( Int32 angleInGrads )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInGrads );
+			Decimal d = Convert.ToDecimal( angleInGrads );
             return Grad2Deg( d );
 		}
 
@@ -1131,7 +1131,7 @@ namespace Brirera.Math
         /// <returns>Angle in grads.</returns>
 		public static Decimal Deg2Grad( Double angleInDegrees )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+			Decimal d = Convert.ToDecimal( angleInDegrees );
             return Deg2Grad( d );
 		}
 
@@ -1142,7 +1142,7 @@ namespace Brirera.Math
         /// <returns>Angle in grads.</returns>
 		public static Decimal Deg2Grad( Int32 angleInDegrees )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInDegrees );
+			Decimal d = Convert.ToDecimal( angleInDegrees );
             return Deg2Grad( d );
 		}
         #endregion Conversion between Radians,Angles and Grads
@@ -1170,9 +1170,9 @@ namespace Brirera.Math
         /// <returns>Angle in Degrees.</returns>
 		public static Decimal Dms2Deg( Double varDegrees, Double varMinutes, Double varSeconds )
 		{
-			Decimal vDegrees = (Decimal)Convert.ToDecimal( varDegrees );
-			Decimal vMinutes = (Decimal)Convert.ToDecimal( varMinutes );
-			Decimal vSeconds = (Decimal)Convert.ToDecimal( varSeconds );
+			Decimal vDegrees = Convert.ToDecimal( varDegrees );
+			Decimal vMinutes = Convert.ToDecimal( varMinutes );
+			Decimal vSeconds = Convert.ToDecimal( varSeconds );
             return Dms2Deg( vDegrees, vMinutes, vSeconds );
 		}
 
@@ -1185,9 +1185,9 @@ namespace Brirera.Math
         /// <returns>Angle in Degrees.</returns>
 		public static Decimal Dms2Deg( Int32 varDegrees, Int32 varMinutes, Int32 varSeconds )
 		{
-			Decimal vDegrees = (Decimal)Convert.ToDecimal( varDegrees );
-			Decimal vMinutes = (Decimal)Convert.ToDecimal( varMinutes );
-			Decimal vSeconds = (Decimal)Convert.ToDecimal( varSeconds );
+			Decimal vDegrees = Convert.ToDecimal( varDegrees );
+			Decimal vMinutes = Convert.ToDecimal( varMinutes );
+			Decimal vSeconds = Convert.ToDecimal( varSeconds );
             return Dms2Deg( vDegrees, vMinutes, vSeconds );
 		}
         
@@ -1225,7 +1225,7 @@ namespace Brirera.Math
 			out Int32 varMinutes, out Decimal varSeconds, 
             out Int32 varSign )
 		{
-			Decimal vDegrees = (Decimal)Convert.ToDecimal( decDegrees );
+			Decimal vDegrees = Convert.ToDecimal( decDegrees );
             DecimalOps.Deg2Dms( vDegrees, out varDegrees, out varMinutes, out varSeconds, out varSign );
 		}
 
@@ -1278,7 +1278,7 @@ namespace Brirera.Math
 		/// <returns>Sine of the input angle.</returns>
         public static Decimal Sin( Double angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Sin( d );
 		}
 
@@ -1291,7 +1291,7 @@ namespace Brirera.Math
 		/// <returns>Sine of the input angle.</returns>
         public static Decimal Sin( Int32 angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Sin( d );
 		}
           
@@ -1341,7 +1341,7 @@ namespace Brirera.Math
 		/// <returns>Cosine of the input angle.</returns>
         public static Decimal Cos( Double angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Cos( d );
 		}
 
@@ -1354,7 +1354,7 @@ namespace Brirera.Math
 		/// <returns>Cosine of the input angle.</returns>
         public static Decimal Cos( Int32 angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Cos( d );
 		}
           
@@ -1421,7 +1421,7 @@ namespace Brirera.Math
         /// <param name="cosX">Cosine of the input angle is set here.</param>
         public static void SinCos( Double angleInRadians, out Decimal sinX, out Decimal cosX)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
             DecimalOps.SinCos( d, out sinX, out cosX );
 		}
         
@@ -1435,7 +1435,7 @@ namespace Brirera.Math
         /// <param name="cosX">Cosine of the input angle is set here.</param>
         public static void SinCos( Int32 angleInRadians, out Decimal sinX, out Decimal cosX)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
             DecimalOps.SinCos( d, out sinX, out cosX );
 		}
         
@@ -1470,7 +1470,7 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal Tan( Double angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Tan( d );
 		}
 
@@ -1486,7 +1486,7 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal Tan( Int32 angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Tan( d );
 		}
         #endregion Basic Trigonometric Functions (radian based)
@@ -1546,7 +1546,7 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal Asin( Double x )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return Asin( d );
 		}
 
@@ -1586,7 +1586,7 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal Acos( Double x)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return Acos( d );
 		}
 
@@ -1654,7 +1654,7 @@ namespace Brirera.Math
         /// <returns>Value of arctan(x).</returns>
 		public static Decimal Atan( Double x)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return Atan( d );
 		}
 
@@ -1665,7 +1665,7 @@ namespace Brirera.Math
         /// <returns>Value of arctan(x).</returns>
 		public static Decimal Atan( Int32 x)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
 			return Atan( d );
 		}
           
@@ -1721,8 +1721,8 @@ namespace Brirera.Math
         /// <returns>Angle in radians in the range -pi to pi.</returns>
 		public static Decimal Atan2 (Double x, Double y)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
-			Decimal d1 = (Decimal)Convert.ToDecimal( y );
+			Decimal d = Convert.ToDecimal( x );
+			Decimal d1 = Convert.ToDecimal( y );
 			return Atan2( d, d1 );
 		}
 
@@ -1734,8 +1734,8 @@ namespace Brirera.Math
         /// <returns>Angle in radians in the range -pi to pi.</returns>
 		public static Decimal Atan2 (Int32 x, Int32 y)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
-			Decimal d1 = (Decimal)Convert.ToDecimal( y );
+			Decimal d = Convert.ToDecimal( x );
+			Decimal d1 = Convert.ToDecimal( y );
 			return Atan2( d, d1 );
 		}
         #endregion Inverse Trigonometric Functions (radian based)
@@ -1906,7 +1906,7 @@ namespace Brirera.Math
         /// </exception>
 		public static Decimal Cot(Double angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Cot( d );
 		}
 
@@ -1925,7 +1925,7 @@ namespace Brirera.Math
         /// </exception>
 		public static Decimal Cot(Int32 angleInRadians)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( angleInRadians );
+			Decimal d = Convert.ToDecimal( angleInRadians );
 			return Cot( d );
 		}
         #endregion Other Trigonometric Functions (radian based)
@@ -2061,7 +2061,7 @@ namespace Brirera.Math
 		/// </returns>
         public static Decimal AtanDeg( Double x)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
             return DecimalOps.AtanDeg( d );
 		}
 
@@ -2074,7 +2074,7 @@ namespace Brirera.Math
 		/// </returns>
         public static Decimal AtanDeg( Int32 x)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
             return DecimalOps.AtanDeg( d );
 		}
           
@@ -2097,8 +2097,8 @@ namespace Brirera.Math
 		/// <returns>Angle in degrees in the range -180 to 180.</returns>
         public static Decimal Atan2Deg (Double y, Double x)
 		{
-			Decimal vx = (Decimal)Convert.ToDecimal( x );
-			Decimal vy = (Decimal)Convert.ToDecimal( y );
+			Decimal vx = Convert.ToDecimal( x );
+			Decimal vy = Convert.ToDecimal( y );
             return DecimalOps.Atan2Deg( vy, vx );
 		}
 
@@ -2110,8 +2110,8 @@ namespace Brirera.Math
 		/// <returns>Angle in degrees in the range -180 to 180.</returns>
         public static Decimal Atan2Deg (Int32 y, Int32 x)
 		{
-			Decimal vx = (Decimal)Convert.ToDecimal( x );
-			Decimal vy = (Decimal)Convert.ToDecimal( y );
+			Decimal vx = Convert.ToDecimal( x );
+			Decimal vy = Convert.ToDecimal( y );
             return DecimalOps.Atan2Deg( vy, vx );
 		}
 
@@ -2142,7 +2142,7 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal AsinDeg( Double x )
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
             return DecimalOps.AsinDeg( d );
 		}
 
@@ -2173,7 +2173,7 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal AcosDeg( Double x)
 		{
-			Decimal d = (Decimal)Convert.ToDecimal( x );
+			Decimal d = Convert.ToDecimal( x );
             return DecimalOps.AcosDeg( d );
 		}
 
