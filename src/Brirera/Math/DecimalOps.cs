@@ -48,8 +48,8 @@ namespace Brirera.Math
 		/// <returns>-x if y is negative; otherwise x.</returns>
 		public static Decimal SignXY( Decimal x, Decimal y )
 		{
-			Decimal ad = Math.Abs( x );
-			return (y >= 0)? ad: -ad;
+			Decimal magnitude = Math.Abs( x );
+			return (y >= 0)? magnitude: -magnitude;
 		}
 
 		/// <summary>
@@ -60,8 +60,8 @@ namespace Brirera.Math
 		/// <returns>-x if y is negative; otherwise x.</returns>
 		public static Decimal SignXY( Double x, Double y )
 		{
-			Decimal d = (Decimal)Math.Abs( x );
-			return (y >= 0)? d: -d;
+			Decimal magnitude = (Decimal)Math.Abs( x );
+			return (y >= 0)? magnitude: -magnitude;
 		}
        
 		/// <summary>
@@ -72,8 +72,8 @@ namespace Brirera.Math
 		/// <returns>-x if y is negative; otherwise x.</returns>
 		public static Decimal SignXY( Int32 x, Int32 y )
 		{
-			Decimal ad = Math.Abs( x );
-			return (y >= 0)? ad: -ad;
+			Decimal magnitude = Math.Abs( x );
+			return (y >= 0)? magnitude: -magnitude;
 		}
 
 		/// <summary>
@@ -162,20 +162,20 @@ namespace Brirera.Math
                 throw new ArithmeticException( );
             if( CompareOps.ValueIsZero( x ) )
                 return 0;
-            Decimal ad = 1.0m;
-            Decimal ad1;
+            Decimal root = 1.0m;
+            Decimal next;
             int i = 0;
-            bool flag = false;
+            bool done = false;
             do
             {
-                ad1 = (x/ad+ad)/2.0m;
+                next = (x/root+root)/2.0m;
                 i++;
-                if( ad == ad1 )
-                    flag = true;
+                if( root == next )
+                    done = true;
                 else
-                    ad = ad1;
-            }while (!flag && i < 100 );
-            return ad;
+                    root = next;
+            }while (!done && i < 100 );
+            return root;
         }
 
         /// <summary>
@@ -219,10 +219,10 @@ namespace Brirera.Math
                 return IntOps.Odd( y )? -1.0m: 1.0m;
             if( y == 0 )
                 return 1;
-            Decimal ad = 1.0m;
+            Decimal result = 1.0m;
             for( int i = 1; i <= Math.Abs( y ); i++ )
-                ad *= x;
-            return (y < 0)? 1.0m/ad: ad;
+                result *= x;
+            return (y < 0)? 1.0m/result: result;
         }
 
         /// <summary>
@@ -269,20 +269,20 @@ namespace Brirera.Math
                 throw new ArithmeticException( );
             if( CompareOps.ValueIsZero( x ) )
                 return 0;
-            Decimal ad = (Decimal)Math.Pow( (Double)x, 1.0/n );
-            Decimal ad1;
+            Decimal root = (Decimal)Math.Pow( (Double)x, 1.0/n );
+            Decimal next;
             int i = 0;
-            bool flag = false;
+            bool done = false;
             do
             {
-                ad1 = ( x/IntPow( ad, n - 1 ) + (n - 1)*ad )/n;
+                next = ( x/IntPow( root, n - 1 ) + (n - 1)*root )/n;
                 i++;
-                if( ad == ad1 )
-                    flag = true;
+                if( root == next )
+                    done = true;
                 else
-                    ad = ad1;
-            } while (!flag && i < 100 );
-            return ad;
+                    root = next;
+            } while (!done && i < 100 );
+            return root;
         }
 
         /// <summary>
@@ -329,24 +329,24 @@ namespace Brirera.Math
                 x /= 10;
             for( ; x < 0.1m; k-- )
                 x *= 10;
-            Decimal ad  = ( x - 1 )/( x + 1 );
-            Decimal ad1 = ad*ad;
-            bool flag = false;
-            Decimal ad2 = ad;
-            Decimal ad3 = ad2;
-            Decimal ad4 = ad;
+            Decimal ratio  = ( x - 1 )/( x + 1 );
+            Decimal ratioSquared = ratio*ratio;
+            bool done = false;
+            Decimal sum = ratio;
+            Decimal lastSum = sum;
+            Decimal power = ratio;
             int i = 1;
             do
             {
                 i += 2;
-                ad4 *= ad1;
-                ad2 += ad4/i;
-                if( ad2 == ad3 )
-                    flag = true;
+                power *= ratioSquared;
+                sum += power/i;
+                if( sum == lastSum )
+                    done = true;
                 else
-                    ad3 = ad2;
-            } while (!flag && i < 50000 );
-            return 2*ad2 + k*Ln10;
+                    lastSum = sum;
+            } while (!done && i < 50000 );
+            return 2*sum + k*Ln10;
         }
 
         /// <summary>
@@ -483,22 +483,22 @@ namespace Brirera.Math
                 return 1.0m;
             if( x < 0 )
                 return 1.0m/Exp( -x );
-            Decimal ad = x;
-            bool flag = false;
-            Decimal ad1 = 1 + ad;
-            Decimal ad2 = ad1;
+            Decimal term = x;
+            bool done = false;
+            Decimal sum = 1 + term;
+            Decimal lastSum = sum;
             int i = 1;
             do
             {
                 i++;
-                ad = ( ad/i )*x;
-                ad1 += ad;
-                if( ad1 == ad2 )
-                    flag = true;
+                term = ( term/i )*x;
+                sum += term;
+                if( sum == lastSum )
+                    done = true;
                 else
-                    ad2 = ad1;
-            } while (!flag && i < 50000 );
-            return ad1;
+                    lastSum = sum;
+            } while (!done && i < 50000 );
+            return sum;
         }
 
         /// <summary>
@@ -795,14 +795,14 @@ namespace Brirera.Math
         /// <returns>An equivalent angle.</returns>
 		public static Decimal AdjustAngleRad( Decimal angleInRadians, Boolean posAngle)
 		{
-            Decimal ad = angleInRadians;
-			if(! CompareOps.LesserValue( ad, TwoPi ) )
-                ad = ad - Math.Floor (ad/TwoPi)*TwoPi;
-			if(CompareOps.ValueIsNegative( ad ))
-                ad = ad + ( Math.Floor ( Math.Abs (ad)/TwoPi ) +1.0m )*TwoPi;
-			if ( (!posAngle) && (CompareOps.GreaterValue( ad, Pi )) )
-				return ad - TwoPi;
-			return ad;
+            Decimal angle = angleInRadians;
+			if(! CompareOps.LesserValue( angle, TwoPi ) )
+                angle = angle - Math.Floor (angle/TwoPi)*TwoPi;
+			if(CompareOps.ValueIsNegative( angle ))
+                angle = angle + ( Math.Floor ( Math.Abs (angle)/TwoPi ) +1.0m )*TwoPi;
+			if ( (!posAngle) && (CompareOps.GreaterValue( angle, Pi )) )
+				return angle - TwoPi;
+			return angle;
 		}
 
         /// <summary>
@@ -878,14 +878,14 @@ namespace Brirera.Math
         /// <returns>An equivalent angle.</returns>
         public static Decimal AdjustAngleDeg( Decimal angleInDegrees, Boolean posAngle)
 		{
-            Decimal ad = angleInDegrees;
-			if(! CompareOps.LesserValue( ad, 360.0m ) )
-                ad = ad - Math.Floor (ad/360.0m)*360.0m;
-			if(CompareOps.ValueIsNegative( ad ))
-                ad = ad + ( Math.Floor ( Math.Abs (ad)/360.0m ) +1.0m )*360.0m;
-			if ( (!posAngle) && (CompareOps.GreaterValue( ad, 180.0m )) ) 
-				return ad - 360.0m;
-			return ad;
+            Decimal angle = angleInDegrees;
+			if(! CompareOps.LesserValue( angle, 360.0m ) )
+                angle = angle - Math.Floor (angle/360.0m)*360.0m;
+			if(CompareOps.ValueIsNegative( angle ))
+                angle = angle + ( Math.Floor ( Math.Abs (angle)/360.0m ) +1.0m )*360.0m;
+			if ( (!posAngle) && (CompareOps.GreaterValue( angle, 180.0m )) ) 
+				return angle - 360.0m;
+			return angle;
 		}
 
         /// <summary>
@@ -1242,31 +1242,31 @@ namespace Brirera.Math
 		/// <returns>Sine of the input angle.</returns>
         public static Decimal Sin( Decimal angleInRadians)
 		{
-            Decimal ad = AdjustAngleRad( angleInRadians );
-			if(CompareOps.ValueIsZero( ad )) 
+            Decimal angle = AdjustAngleRad( angleInRadians );
+			if(CompareOps.ValueIsZero( angle )) 
 				return 0;
-            Decimal ad1 = ad;
-            bool flag = false;
-            bool flag1 = false;
-            Decimal ad2 = ad1;
-            Decimal ad3 = ad2;
+            Decimal term = angle;
+            bool done = false;
+            bool subtract = false;
+            Decimal sum = term;
+            Decimal lastSum = sum;
             int i = 1;
 			do
 			{
-				flag1 = !flag1;
+				subtract = !subtract;
                 i += 2;
-				ad1 = ( ad1/(i*(i-1)) )*ad*ad;
-				if(flag1)
-					ad2 -= ad1;
+				term = ( term/(i*(i-1)) )*angle*angle;
+				if(subtract)
+					sum -= term;
 				else
-					ad2 += ad1;
-				if( ad2 == ad3 )
-					flag = true;
+					sum += term;
+				if( sum == lastSum )
+					done = true;
 				else
-                    ad3 = ad2;
-			} while (!flag && i < 50000 );
+                    lastSum = sum;
+			} while (!done && i < 50000 );
 
-			return ad2;
+			return sum;
 		}
         
         /// <summary>
@@ -1304,32 +1304,31 @@ namespace Brirera.Math
 		/// <returns>Cosine of the input angle.</returns>
         public static Decimal Cos( Decimal angleInRadians)
 		{
-            Decimal ad = AdjustAngleRad( angleInRadians );
-			if(CompareOps.ValueIsZero( ad ))
+            Decimal angle = AdjustAngleRad( angleInRadians );
+			if(CompareOps.ValueIsZero( angle ))
 				return 1.0m;
-            Decimal ad4 = 1.0m;
-            Decimal ad1 = ad4;
-            bool flag = false;
-			bool flag1 = false;
-            Decimal ad2 = ad1;
-            Decimal ad3 = ad2;
+            Decimal term = 1.0m;
+            bool done = false;
+			bool subtract = false;
+            Decimal sum = term;
+            Decimal lastSum = sum;
             int i = 0;
 			do
 			{
-				flag1 = !flag1;
+				subtract = !subtract;
 				i += 2;
-				ad1 = ( ad1/(i*(i-1)) )*ad*ad;
-				if(flag1)
-					ad2 -= ad1;
+				term = ( term/(i*(i-1)) )*angle*angle;
+				if(subtract)
+					sum -= term;
 				else
-					ad2 += ad1;
-				if( ad2 == ad3 )
-					flag = true;
+					sum += term;
+				if( sum == lastSum )
+					done = true;
 				else
-					ad3 = ad2;
-			} while (!flag && i < 50000 );
+					lastSum = sum;
+			} while (!done && i < 50000 );
 
-			return ad2;
+			return sum;
 		}
         
         /// <summary>
@@ -1368,47 +1367,47 @@ namespace Brirera.Math
         /// <param name="cosX">Cosine of the input angle is set here.</param>
         public static void SinCos( Decimal angleInRadians, out Decimal sinX, out Decimal cosX)
 		{
-            Decimal ad = AdjustAngleRad( angleInRadians );
-			if(CompareOps.ValueIsZero( ad ))
+            Decimal angle = AdjustAngleRad( angleInRadians );
+			if(CompareOps.ValueIsZero( angle ))
 			{
 				sinX = 0;
 				cosX = 1.0m;
 				return;
 			}
-			bool flag = false;
-            Decimal ad1 = ad;
-			bool flag1 = false;
+			bool subtract = false;
+            Decimal term = angle;
+			bool done = false;
 			cosX = 1.0m;
-			sinX = ad1;
-            Decimal ad2 = sinX;
-            Decimal ad3 = cosX;
+			sinX = term;
+            Decimal lastSin = sinX;
+            Decimal lastCos = cosX;
             int i = 1;
 
 			do
 			{
                 i++;
-				flag = IntOps.Odd(i/2);
-                ad1 = ( ad1/i )*ad;
-				if(flag)
-					cosX -= ad1;
+				subtract = IntOps.Odd(i/2);
+                term = ( term/i )*angle;
+				if(subtract)
+					cosX -= term;
 				else
-					cosX += ad1;
+					cosX += term;
 				
                 i++;
-				ad1 = ( ad1/i )*ad;
-				if(flag)
-					sinX -= ad1;
+				term = ( term/i )*angle;
+				if(subtract)
+					sinX -= term;
 				else
-					sinX += ad1;
+					sinX += term;
 				
-                if( CompareOps.SameValue( sinX, ad2 ) && CompareOps.SameValue( cosX, ad3 ) )
-					flag1 = true;
+                if( CompareOps.SameValue( sinX, lastSin ) && CompareOps.SameValue( cosX, lastCos ) )
+					done = true;
 				else
                 {
-					ad2 = sinX;
-					ad3 = cosX;
+					lastSin = sinX;
+					lastCos = cosX;
 				}
-			} while (!flag1 && i < 50000 );
+			} while (!done && i < 50000 );
 		}
         
         /// <summary>
@@ -1451,11 +1450,11 @@ namespace Brirera.Math
 		/// </exception>
         public static Decimal Tan( Decimal angleInRadians)
 		{
-			Decimal ad4, ad5;
-			SinCos( angleInRadians, out ad4, out ad5);
-			if(CompareOps.ValueIsZero( ad5 ))
+			Decimal sin, cos;
+			SinCos( angleInRadians, out sin, out cos);
+			if(CompareOps.ValueIsZero( cos ))
 				throw new DivideByZeroException();
-			return ad4/ad5;
+			return sin/cos;
 		}
         
         /// <summary>
@@ -1516,22 +1515,22 @@ namespace Brirera.Math
 				throw new ArithmeticException();
 			if( Math.Abs( x ) > 0.5m )
 				return Atan( x/Sqrt( ( 1 - x )*( 1 + x ) ) );
-            Decimal ad = x;
-			bool flag = false;
-            Decimal ad1 = ad;
-            Decimal ad2 = ad1;
+            Decimal term = x;
+			bool done = false;
+            Decimal sum = term;
+            Decimal lastSum = sum;
             int i = 1;
 			do
 			{
 				i += 2;
-				ad = ( ad/(i-1) )*(i-2)*x*x;
-				ad1 += ad/i;
-				if( ad1 == ad2 )
-					flag = true;
+				term = ( term/(i-1) )*(i-2)*x*x;
+				sum += term/i;
+				if( sum == lastSum )
+					done = true;
 				else
-					ad2 = ad1;
-			} while (!flag && i < 50000 );
-			return ad1;
+					lastSum = sum;
+			} while (!done && i < 50000 );
+			return sum;
 		}
         
         /// <summary>
@@ -1601,28 +1600,27 @@ namespace Brirera.Math
 			if( Math.Abs( x ) > 0.5m )
 				return 2*AtanLT1( x/( 1 + Sqrt( 1 + x*x ) ) );
 			int i = 1;
-			Decimal ad1 = 0;
-			Decimal ad2 = x;
-			bool flag = false;
-			bool flag1 = false;
-			ad1 = ad2;
-			Decimal ad = ad1;
+			Decimal term = x;
+			bool done = false;
+			bool subtract = false;
+			Decimal sum = term;
+			Decimal lastSum = sum;
 
 			do
 			{
-				flag1 = !flag1;
+				subtract = !subtract;
 				i += 2;
-				ad2 = ad2*x*x;
-				if(flag1)
-					ad1 -= ad2/i;
+				term = term*x*x;
+				if(subtract)
+					sum -= term/i;
 				else
-					ad1 += ad2/i;
-				if( ad1 == ad )
-					flag = true;
+					sum += term/i;
+				if( sum == lastSum )
+					done = true;
 				else
-					ad = ad1;
-			} while (!flag && i < 50000 );
-			return ad1;
+					lastSum = sum;
+			} while (!done && i < 50000 );
+			return sum;
 		}
 
         /// <summary>
@@ -1696,20 +1694,20 @@ namespace Brirera.Math
 				else
 					return Pi;
 			}
-            Decimal ad5 = Atan(Math.Abs (y/x));
+            Decimal angle = Atan(Math.Abs (y/x));
 			if(CompareOps.ValueIsPositive( x ))
 			{
 				if(CompareOps.ValueIsPositive( y ))
-					return ad5;
+					return angle;
 				else
-					return -ad5;
+					return -angle;
 			}
 			else
 			{
 				if(CompareOps.ValueIsPositive( y ))
-					return Pi - ad5;
+					return Pi - angle;
 				else
-					return -Pi + ad5;
+					return -Pi + angle;
 			}
 		}
 
@@ -1883,12 +1881,12 @@ namespace Brirera.Math
         /// </exception>
         public static Decimal Cot(Decimal angleInRadians)
 		{
-			Decimal ad4, ad5;
-			SinCos( angleInRadians, out ad4, out ad5 );
+			Decimal sin, cos;
+			SinCos( angleInRadians, out sin, out cos );
 
-			if( CompareOps.ValueIsZero( ad4 ) )
+			if( CompareOps.ValueIsZero( sin ) )
 				throw new DivideByZeroException();
-			return ad5/ad4;
+			return cos/sin;
 		}
         
         /// <summary>
